@@ -1,3 +1,5 @@
+namespace analytic_core;
+
 internal partial class Module1
 {
     /// <summary>

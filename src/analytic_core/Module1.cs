@@ -411,5 +411,27 @@ namespace analytic_core
         internal static boost.accumulators.detail.dsc* aaib(boost.accumulators.detail.dsc* self, boost.parameter.aux.dpg* args) { *(double*)self = 0.00; return self; }
         internal static boost.accumulators.dont_care* aaic(boost.accumulators.dont_care* self, boost.parameter.aux.dpg* _Tag) { return self; }
         internal static std.cqv** aaie(std.cqv** _Arg) { return _Arg; }
+        /// <summary>
+        /// A test line is seven doubles at 0, the string at 56 and the int at 80. The copy gets its
+        /// own string; the move takes the source's and leaves the source empty.
+        /// </summary>
+        internal static void vmc(tl.testing.line* _At, tl.testing.line* _Src) { *_At = *_Src; acvp((std.fv*)((byte*)_At + 56), (std.fv*)((byte*)_Src + 56)); }
+        internal static void acwh(tl.testing.line* _At, tl.testing.line* _Src) { *_At = *_Src; *(sbyte**)((byte*)_Src + 56) = null; *(uint*)((byte*)_Src + 72) = 0U; }
+        internal static void abxi(tl.testing.line* self) { delete(*(void**)((byte*)self + 56), 0U); }
+        internal static void acid(omc.core.aqo* self, omc.core.aqo* _Right) { *self = *_Right; }
+        internal static void acas(omc.core.qr* self, omc.core.qr* _Right) { *self = *_Right; }
+        internal static void acvy(omc.core.qr* _At, omc.core.qr* _Src) { *_At = *_Src; }
+        internal static void abzx(tl.bbox* _At, tl.bbox* _Src) { *_At = *_Src; }
+        internal static void yef(tl.arr.data.spot* self, tl.arr.data.spot* _Right) { *self = *_Right; }
+        internal static void tjs(tl.arr.data.spot* _At, tl.arr.data.spot* _Src) { *_At = *_Src; }
+        /// <summary>
+        /// Nothing of a spot's members is known, so only bit 0 of _Flags matters: it frees the spot.
+        /// </summary>
+        internal static void* tjp(tl.arr.data.spot* self, uint _Flags) { if (((_Flags & 1) != 0)) delete(self, 232U); return self; }
+        /// <summary>
+        /// Nothing of a strip config's members is known, so it releases nothing.
+        /// </summary>
+        internal static void acer(tl.strip_config* self) { }
+        internal static void* aagb(omc.core.directory_image_logger* self, uint _Flags) { if (((_Flags & 1) != 0)) delete(self, 0U); return self; }
     }
 }
