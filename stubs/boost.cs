@@ -11,8 +11,8 @@ namespace analytic_core
     {
         internal static void acjp(boost.detail.bah* _This) { if (--*(int*)_This == 0) delete(_This, 0U); }
         internal static void abqt(boost.detail.shared_count* _This) { yxy((std.yz*)_This); }
-        internal static void abxv(boost.cnn* _This) { yxy((std.yz*)((byte*)_This + 4)); }
-        internal static void abxj(boost.cnc* _This) { yxy((std.yz*)((byte*)_This + 4)); }
+        internal static void abxv(boost.cnn* _This) { abqt((boost.detail.shared_count*)((byte*)_This + 4)); }
+        internal static void abxj(boost.cnc* _This) { abqt((boost.detail.shared_count*)((byte*)_This + 4)); }
         /// <summary>
         /// A copy adds a use to the block (an empty source stays empty); a move takes the block and
         /// clears the source.
