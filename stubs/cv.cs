@@ -1,5 +1,6 @@
 // Stand-in for OpenCV: its value types of the sizes that the code shows, and their copies.
-// cv.Mat (56 bytes): at 0 a pointer to a block whose first int counts its references; the pixels follow.
+// cv.Mat (56 bytes): at 0 a pointer to a block whose first int counts its references, null when the
+// image is empty; the pixels follow.
 using System.Runtime.InteropServices;
 
 namespace analytic_core
@@ -9,11 +10,11 @@ namespace analytic_core
         internal static void abst(cv.sc* _At, cv.sc* _Src) { *_At = *_Src; }
         internal static void abrl(cv.ql* _At, cv.ql* _Src) { *_At = *_Src; }
         internal static void abrm(cv.qi* _At, cv.qi* _Src) { *_At = *_Src; }
-        internal static void abuj(cv.Mat* _At, cv.Mat* _Src) { *_At = *_Src; ++**(int**)_At; }
+        internal static void abuj(cv.Mat* _At, cv.Mat* _Src) { *_At = *_Src; int* _Blk = *(int**)_At; if (_Blk != null) ++*_Blk; }
         /// <summary>
         /// Drops the header's reference, which frees the block with its last one, and clears the header.
         /// </summary>
-        internal static void abuk(cv.Mat* _This) { acjp(*(boost.detail.bah**)_This); *_This = default; }
+        internal static void abuk(cv.Mat* _This) { yxy((std.yz*)_This); *_This = default; }
     }
 }
 

@@ -182,6 +182,9 @@ public unsafe class RecordTests
         Assert.Equal(1, *_Pixels);
         Assert.Equal(new byte[56], Bytes(_Mats, 56));
         Assert.Equal(1, Native.BigFreed(() => Module1.ywf((cv.Mat*)(_Mats + 56), (cv.Mat*)(_Mats + 112), null)));
+        byte* _Empty = Vector(56, out byte* _Copy);
+        Module1.aadc((std.dcf*)_Empty, (cv.Mat*)_Mats); // an empty image has no block
+        Module1.ywf((cv.Mat*)_Copy, (cv.Mat*)(_Copy + 56), null);
 
         byte* _Vectors = Native.Buf(24);
         *(void**)_Vectors = Module1.@new(Native.Big);
