@@ -1,4 +1,4 @@
-// Drives a few of analytic_core's jobs on its own input and prints what came back.
+// Runs a few of Module1's members on its own input and prints what came back.
 using System;
 using System.Text;
 using analytic_core;

@@ -4,7 +4,7 @@ using analytic_core;
 using Xunit;
 
 /// <summary>
-/// Jobs 12 to 15: accumulators, stored finders, locales and sets, shared counts, callbacks.
+/// Accumulators, stored finders, locales and sets, shared counts, callbacks.
 /// </summary>
 public unsafe class FinderAndCountTests
 {

@@ -5,7 +5,7 @@ using analytic_core;
 using Xunit;
 
 /// <summary>
-/// Jobs 9 and 10: releases, exchanges, container constructors, logger holders and their teardown.
+/// Releases, exchanges, container constructors, logger holders and their teardown.
 /// </summary>
 public unsafe class OwnershipTests
 {

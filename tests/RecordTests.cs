@@ -3,7 +3,7 @@ using analytic_core;
 using Xunit;
 
 /// <summary>
-/// Jobs 6 to 8: record copies, appends at a vector's reserved end, range teardown.
+/// Record copies, appends at a vector's reserved end, range teardown.
 /// </summary>
 public unsafe class RecordTests
 {

@@ -5,7 +5,7 @@ using analytic_core;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 5 and 11: search, allocation, byte sizes, range counts and steps, plain moves, ordering.
+/// Search, allocation, byte sizes, range counts and steps, plain moves, ordering.
 /// </summary>
 public unsafe class SearchAndStorageTests
 {
