@@ -303,13 +303,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The copy of *_Args2 is never read. Only acmf runs on _Arg, reinterpreted as std.dnq, and the
-    /// same pointer is returned.
+    /// Only acmf runs on _Arg, reinterpreted as std.dnq, and the same pointer is returned; the other
+    /// arguments are not read.
     /// </summary>
-    internal static unsafe std.dpo* ytl(std.dpo* _Arg, std._One_then_variadic_args_t __unnamed000, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.dpo* ytl(std.dpo* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmf((std.dnq*) _Arg);
 
         return _Arg;
@@ -330,10 +328,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.wv* ytp(std.wv* _Arg, std._One_then_variadic_args_t __unnamed000, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.wv* ytp(std.wv* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmg((std.ud*) _Arg);
 
         return _Arg;
@@ -349,10 +345,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvm* yts(std.cvm* _Arg, std._One_then_variadic_args_t __unnamed000, std.ve* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvm* yts(std.cvm* _Arg, std._One_then_variadic_args_t _Tag, std.ve* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmh((std.csf*) _Arg);
 
         return _Arg;
@@ -363,10 +357,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvn* ytu(std.cvn* _Arg, std._One_then_variadic_args_t __unnamed000, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvn* ytu(std.cvn* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmi((std.cqs*) _Arg);
 
         return _Arg;
@@ -382,10 +374,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.ym* ytx(std.ym* _Arg, std._One_then_variadic_args_t __unnamed000, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.ym* ytx(std.ym* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmj((std.uv*) _Arg);
 
         return _Arg;
@@ -401,10 +391,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvo* yua(std.cvo* _Arg, std._One_then_variadic_args_t __unnamed000, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvo* yua(std.cvo* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmk((std.cqu*) _Arg);
 
         return _Arg;
@@ -424,10 +412,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cul* yue(std.cul* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cul* yue(std.cul* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmm((std.cqw*) _Arg);
 
         return _Arg;
@@ -443,10 +429,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cum* yuh(std.cum* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cum* yuh(std.cum* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmn((std.cqy*) _Arg);
 
         return _Arg;
@@ -474,10 +458,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cun* yum(std.cun* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cun* yum(std.cun* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmo((std.cra*) _Arg);
 
         return _Arg;
@@ -493,10 +475,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvp* yup(std.cvp* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvp* yup(std.cvp* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmp((std.csu*) _Arg);
 
         return _Arg;
@@ -519,10 +499,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvq* yut(std.cvq* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvq* yut(std.cvq* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmq((std.crc*) _Arg);
 
         return _Arg;
@@ -555,10 +533,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvr* yux(std.cvr* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvr* yux(std.cvr* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmr((std.cre*) _Arg);
 
         return _Arg;
@@ -589,10 +565,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cuo* yvd(std.cuo* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cuo* yvd(std.cuo* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acms((std.cri*) _Arg);
 
         return _Arg;
@@ -603,10 +577,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvt* yvf(std.cvt* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvt* yvf(std.cvt* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmt((std.cth*) _Arg);
 
         return _Arg;
@@ -622,10 +594,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvu* yvi(std.cvu* _Arg, std._One_then_variadic_args_t __unnamed000, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvu* yvi(std.cvu* _Arg, std._One_then_variadic_args_t _Tag, std.csp* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmu((std.crk*) _Arg);
 
         return _Arg;
@@ -643,10 +613,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.cvv* yvl(std.cvv* _Arg, std._One_then_variadic_args_t __unnamed000, std.cto* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.cvv* yvl(std.cvv* _Arg, std._One_then_variadic_args_t _Tag, std.cto* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmv((std.ctl*) _Arg);
 
         return _Arg;
@@ -713,10 +681,8 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.ww* yvw(std.ww* _Arg, std._One_then_variadic_args_t __unnamed000, std.vj* _Val1, std._Zero_then_variadic_args_t* _Args2)
+    internal static unsafe std.ww* yvw(std.ww* _Arg, std._One_then_variadic_args_t _Tag, std.vj* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
-        std._Zero_then_variadic_args_t _Args2_0 = *_Args2;
-
         acmw((std.uf*) _Arg);
 
         return _Arg;
@@ -967,7 +933,7 @@ internal partial class Module1
     /// <summary>
     /// The allocator argument is ignored; construction of *_Ptr from _Src is left entirely to acye.
     /// </summary>
-    internal static unsafe void yxg(std.avw* __unnamed000, boost.ard* _Ptr, boost.ard* _Src)
+    internal static unsafe void yxg(std.avw* _Al, boost.ard* _Ptr, boost.ard* _Src)
     {
         acye(_Ptr, _Src);
     }
