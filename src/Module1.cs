@@ -30,9 +30,8 @@ internal partial class Module1
             sbyte* _Hend = _Haystack + _Hay_size - _Needle_size + 1;
             sbyte* _Match = _Haystack + _Start_at;
             // Only the first byte is scanned for. The full compare below starts again at index 0,
-            // so this byte is checked twice. Both compares test equality only, so the sbyte and
-            // byte casts give the same result.
-            sbyte _Ndl_front = (sbyte) _Needle[0];
+            // so this byte is checked twice.
+            sbyte _Ndl_front = _Needle[0];
             
             for (;;)
             {
@@ -78,7 +77,7 @@ internal partial class Module1
 
                 uint _Idx = 0U;
 
-                while ((byte) _Match[_Idx] == (byte) _Needle[_Idx])
+                while (_Match[_Idx] == _Needle[_Idx])
                 {
                     // Tested after each equal byte. _Needle_size is at least 1 here because the
                     // empty case returned earlier, so _Needle_size - 1U cannot wrap.
@@ -950,20 +949,9 @@ internal partial class Module1
 
     internal static unsafe void yxm(boost.algorithm.detail.ddw* _This)
     {
-        bool _M0;
-
         // Only when the word at offset 8 is above 8 is the pointer at offset 0 passed to abqr. At
         // 8 or below nothing is released.
         if (*(uint*) ((byte*) _This + 8) > 8U)
-        {
-            _M0 = false;
-        }
-        else
-        {
-            _M0 = true;
-        }
-
-        if (!_M0)
         {
             boost.detail.axv* _Pc = *(boost.detail.axv**) _This;
 

@@ -57,7 +57,7 @@ namespace analytic_core
         /// and destination. For 3 doubles that is 24 bytes, and the return is _Dest advanced 24
         /// bytes, one past the last element written.
         /// </summary>
-        internal static double* aaas(double* _First, double* _Last, double* _Dest) { uint _N = (uint)(int)((_Last - _First) * 8U); memmove(_Dest, _First, _N); return (double*)((byte*)_Dest + _N); }
+        internal static double* aaas(double* _First, double* _Last, double* _Dest) { uint _N = (uint)((_Last - _First) * 8U); memmove(_Dest, _First, _N); return (double*)((byte*)_Dest + _N); }
         /// <summary>
         /// Element count of a range of 72-byte records, from the byte distance. For a 144-byte span
         /// this gives 2.
@@ -160,10 +160,9 @@ namespace analytic_core
         }
 
         /// <summary>
-        /// Scaling by 8 and shifting right by 3 gives the element count. For 5 doubles, 40 &gt;&gt;
-        /// 3 = 5.
+        /// Element count of a range of doubles.
         /// </summary>
-        internal static int aabf(double* _First, double* _Last) { return (int)((_Last - _First) * 8U >> 3); }
+        internal static int aabf(double* _First, double* _Last) { return (int)(_Last - _First); }
         internal static double* aabg(double* _Ptr) { return _Ptr; }
         internal static std.dnp** aabh(std.dnp** _Val) { return _Val; }
         internal static std.uc** aabi(std.uc** _Val) { return _Val; }
@@ -229,7 +228,7 @@ namespace analytic_core
         /// Same raw move for ints, 4 bytes each. For 5 ints, 20 bytes are moved and _Dest + 20
         /// bytes is returned.
         /// </summary>
-        internal static int* aadd(int* _First, int* _Last, int* _Dest) { uint _N = (uint)(int)((_Last - _First) * 4U); memmove(_Dest, _First, _N); return (int*)((byte*)_Dest + _N); }
+        internal static int* aadd(int* _First, int* _Last, int* _Dest) { uint _N = (uint)((_Last - _First) * 4U); memmove(_Dest, _First, _N); return (int*)((byte*)_Dest + _N); }
         internal static void aadf(std.azq* self, boost.ard* _Val) { acye(*(boost.ard**)((byte*)self + 4), _Val); *(int*)((byte*)self + 4) += 8; }
         internal static void aadg(std.drg* self, tl.bbox* _Val) { abzx(*(tl.bbox**)((byte*)self + 4), _Val); *(int*)((byte*)self + 4) += 64; }
         internal static void aadh(std.czn* self, boost.cnn* _Val) { acih(*(boost.cnn**)((byte*)self + 4), _Val); *(int*)((byte*)self + 4) += 8; }
@@ -371,7 +370,7 @@ namespace analytic_core
         /// </summary>
         internal static boost.accumulators.detail.dsf* aagx(boost.accumulators.dna* acc) { return (boost.accumulators.detail.dsf*)((byte*)acc + 176); }
         internal static boost.parameter.aux.dsx* aagy(boost.parameter.yc* self, boost.parameter.aux.dsx* _Result, boost.accumulators.dna* a0) { *(boost.accumulators.dna**)_Result = a0; return _Result; }
-        internal static double aagz(boost.accumulators.impl.dsz* self, boost.parameter.aux.dsx* args) { boost.mpl.oh _Key; return aapk(args, _Key); }
+        internal static double aagz(boost.accumulators.impl.dsz* self, boost.parameter.aux.dsx* args) { return aapk(args, default); }
         internal static std.xw** aaha(std.xw** _Arg) { return _Arg; }
         internal static void aahb(std.uw* _Al, int* _Ptr, int* _Src) { *_Ptr = *_Src; }
         internal static void aahc(std.xw** _Obj, std.xw** _Src) { *_Obj = *_Src; }
@@ -383,7 +382,7 @@ namespace analytic_core
         /// <summary>
         /// Same raw move for single bytes, so the byte count equals the element count.
         /// </summary>
-        internal static sbyte* aahf(sbyte* _First, sbyte* _Last, sbyte* _Dest) { uint _N = (uint)(int)((_Last - _First) * 1U); memmove(_Dest, _First, _N); return (sbyte*)((byte*)_Dest + _N); }
+        internal static sbyte* aahf(sbyte* _First, sbyte* _Last, sbyte* _Dest) { uint _N = (uint)(_Last - _First); memmove(_Dest, _First, _N); return (sbyte*)((byte*)_Dest + _N); }
         internal static void aahg(sbyte** _It, sbyte** _UIt) { *_It = *_UIt; }
         /// <summary>
         /// Always returns 0, whatever range is passed.
