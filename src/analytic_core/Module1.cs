@@ -261,7 +261,7 @@ namespace analytic_core
         /// Bit 0 of _Flags decides whether the 200-byte document is freed after qdd runs. With
         /// flags 0 only qdd runs, which is how the embedded-object teardowns call it.
         /// </summary>
-        internal static void* aaea(pugi.xml_document* self, uint _Flags) { qdd(self); if (((_Flags & 1) != 0)) delete(self, 200U); return self; }
+        internal static void* aaea(pugi.xml_document* self, uint _Flags) { qdd(self); if ((_Flags & 1) != 0) delete(self, 200U); return self; }
         /// <summary>
         /// Copies field by field. The double at 0 and the int at 40 are plain stores. The two aqo
         /// members at 8 and 24 go through acid, and the fv at 44 goes through yga, so each uses its
@@ -279,8 +279,8 @@ namespace analytic_core
         /// when the flag is set, with flags 0 so the storage is not freed. The flag is then
         /// cleared, so a second call does nothing.
         /// </summary>
-        internal static void aaee(boost.detail.axv* self, omc.core.directory_image_logger* _Ptr) { if (((*(byte*)self != 0))) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
-        internal static void aaef(boost.detail.axv* self) { if (((*(byte*)self != 0))) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
+        internal static void aaee(boost.detail.axv* self, omc.core.directory_image_logger* _Ptr) { if (*(byte*)self != 0) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
+        internal static void aaef(boost.detail.axv* self) { if (*(byte*)self != 0) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
         /// <summary>
         /// Starts with the live flag clear, so destroying a holder that was never filled does
         /// nothing.
@@ -289,17 +289,17 @@ namespace analytic_core
         /// <summary>
         /// Same guarded teardown, but this logger sits at offset 8.
         /// </summary>
-        internal static void aaeh(boost.detail.axw* self, omc.core.file_logger* _Ptr) { if (((*(byte*)self != 0))) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
-        internal static void aaei(boost.detail.axw* self) { if (((*(byte*)self != 0))) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
+        internal static void aaeh(boost.detail.axw* self, omc.core.file_logger* _Ptr) { if (*(byte*)self != 0) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
+        internal static void aaei(boost.detail.axw* self) { if (*(byte*)self != 0) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
         internal static boost.detail.axw* aaej(boost.detail.axw* self) { *(sbyte*)self = 0; return self; }
         /// <summary>
         /// Only the live flag is cleared, and no teardown routine is called for this logger.
         /// </summary>
-        internal static void aaek(boost.detail.dpy* self, omc.core.display_image_logger* _Ptr) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
-        internal static void aael(boost.detail.dpy* self) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
+        internal static void aaek(boost.detail.dpy* self, omc.core.display_image_logger* _Ptr) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
+        internal static void aael(boost.detail.dpy* self) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
         internal static boost.detail.dpy* aaem(boost.detail.dpy* self) { *(sbyte*)self = 0; return self; }
-        internal static void aaen(boost.detail.dpz* self, omc.core.cerr_logger* _Ptr) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
-        internal static void aaeo(boost.detail.dpz* self) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
+        internal static void aaen(boost.detail.dpz* self, omc.core.cerr_logger* _Ptr) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
+        internal static void aaeo(boost.detail.dpz* self) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
         internal static boost.detail.dpz* aaep(boost.detail.dpz* self) { *(sbyte*)self = 0; return self; }
         internal static boost.parameter.aux.dsv* aaeq(boost.parameter.aux.dsv* self, int* x) { *(int**)self = x; return self; }
         internal static boost.parameter.aux.aes* aaer(boost.parameter.aux.aes* self, byte* x) { *(byte**)self = x; return self; }
@@ -321,7 +321,7 @@ namespace analytic_core
         /// A nonzero first word selects the search in aagf. Otherwise the result is the empty range
         /// End..End.
         /// </summary>
-        internal static boost.bfv* aafs(boost.algorithm.detail.dri* self, boost.bfv* _Result, std.te Begin, std.te End) { if (((*(int*)self != 0))) { aagf((boost.dry*)self, _Result, Begin, End); return _Result; } acnl(_Result, End, End); return _Result; }
+        internal static boost.bfv* aafs(boost.algorithm.detail.dri* self, boost.bfv* _Result, std.te Begin, std.te End) { if (*(int*)self != 0) { aagf((boost.dry*)self, _Result, Begin, End); return _Result; } acnl(_Result, End, End); return _Result; }
         /// <summary>
         /// Allocates one unit from the allocator held at offset 0 and keeps the result at offset 4.
         /// </summary>
@@ -332,15 +332,15 @@ namespace analytic_core
         internal static std.acx* aafu(std.acx* self, std.uw* _Al_) { *(std.uw**)self = _Al_; *(int*)((byte*)self + 4) = 0; return self; }
         internal static void aafv(std.czt* self) { *(int*)((byte*)self + 4) = 0; *(void**)((byte*)self + 4) = zaj(*(std.ctj**)self, 1U); }
         internal static std.czt* aafw(std.czt* self, std.ctj* _Al_) { *(std.ctj**)self = _Al_; *(int*)((byte*)self + 4) = 0; return self; }
-        internal static void aafx(boost.detail.axv* self) { if (((*(byte*)self != 0))) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
-        internal static void aafy(boost.detail.axw* self) { if (((*(byte*)self != 0))) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
-        internal static void aafz(boost.detail.dpy* self) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
-        internal static void aaga(boost.detail.dpz* self) { if (((*(byte*)self != 0))) { *(sbyte*)self = 0; } }
+        internal static void aafx(boost.detail.axv* self) { if (*(byte*)self != 0) { aagb((omc.core.directory_image_logger*)((byte*)self + 4), 0U); *(sbyte*)self = 0; } }
+        internal static void aafy(boost.detail.axw* self) { if (*(byte*)self != 0) { aagc((omc.core.file_logger*)((byte*)self + 8), 0U); *(sbyte*)self = 0; } }
+        internal static void aafz(boost.detail.dpy* self) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
+        internal static void aaga(boost.detail.dpz* self) { if (*(byte*)self != 0) { *(sbyte*)self = 0; } }
         /// <summary>
         /// The stream at offset 112 is torn down through tbv and then abrh. When bit 0 of _Flags is
         /// set, the 184-byte object is also freed. self is returned either way.
         /// </summary>
-        internal static void* aagc(omc.core.file_logger* self, uint _Flags) { std.qa* _Stream = (std.qa*)((byte*)self + 112); tbv(_Stream); abrh((std.hd*)_Stream); if (((_Flags & 1) != 0)) delete(self, 184U); return self; }
+        internal static void* aagc(omc.core.file_logger* self, uint _Flags) { std.qa* _Stream = (std.qa*)((byte*)self + 112); tbv(_Stream); abrh((std.hd*)_Stream); if ((_Flags & 1) != 0) delete(self, 184U); return self; }
         /// <summary>
         /// Same stream teardown as aagc, but it never frees the object.
         /// </summary>
@@ -426,11 +426,11 @@ namespace analytic_core
         /// <summary>
         /// Nothing of a spot's members is known, so only bit 0 of _Flags matters: it frees the spot.
         /// </summary>
-        internal static void* tjp(tl.arr.data.spot* self, uint _Flags) { if (((_Flags & 1) != 0)) delete(self, 232U); return self; }
+        internal static void* tjp(tl.arr.data.spot* self, uint _Flags) { if ((_Flags & 1) != 0) delete(self, 232U); return self; }
         /// <summary>
         /// Nothing of a strip config's members is known, so it releases nothing.
         /// </summary>
         internal static void acer(tl.strip_config* self) { }
-        internal static void* aagb(omc.core.directory_image_logger* self, uint _Flags) { if (((_Flags & 1) != 0)) delete(self, 0U); return self; }
+        internal static void* aagb(omc.core.directory_image_logger* self, uint _Flags) { if ((_Flags & 1) != 0) delete(self, 0U); return self; }
     }
 }
