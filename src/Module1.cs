@@ -302,8 +302,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Only acmf runs on _Arg, reinterpreted as std.dnq, and the same pointer is returned; the other
-    /// arguments are not read.
+    /// Only acmf runs on _Arg, reinterpreted as std.dnq, and the same pointer is returned; the
+    /// other arguments are not read.
     /// </summary>
     internal static unsafe std.dpo* ytl(std.dpo* _Arg, std._One_then_variadic_args_t _Tag, std.uu* _Val1, std._Zero_then_variadic_args_t* _Args2)
     {
@@ -1323,9 +1323,8 @@ internal partial class Module1
             pso();
         }
 
-        // 4c + 8c + 16c = 28 bytes per element; for example, 3 elements give 12 + 24 + 48 = 84.
-        // The limit 153391689 * 28 = 4294967292 keeps the sum within 32 bits.
-        uint _Bytes = unchecked((_Count << 2) + (_Count << 3) + (_Count << 4));
+        // 28 bytes per element. 153391689 * 28 = 4294967292 is the largest product that fits.
+        uint _Bytes = _Count * 28U;
         void* _Ptr;
 
         if (_Bytes >= 4096U)
@@ -1420,9 +1419,8 @@ internal partial class Module1
             pso();
         }
 
-        // 8c + 16c = 24 bytes per element. 178956970 * 24 = 4294967280 is the largest product that
-        // fits.
-        uint _Bytes = unchecked((_Count << 3) + (_Count << 4));
+        // 24 bytes per element. 178956970 * 24 = 4294967280 is the largest product that fits.
+        uint _Bytes = _Count * 24U;
         void* _Ptr;
 
         if (_Bytes >= 4096U)
@@ -1448,9 +1446,8 @@ internal partial class Module1
             pso();
         }
 
-        // 4c + 16c = 20 bytes per element. 214748364 * 20 = 4294967280 is the largest product that
-        // fits.
-        uint _Bytes = unchecked((_Count << 2) + (_Count << 4));
+        // 20 bytes per element. 214748364 * 20 = 4294967280 is the largest product that fits.
+        uint _Bytes = _Count * 20U;
         void* _Ptr;
 
         if (_Bytes >= 4096U)
@@ -1486,9 +1483,8 @@ internal partial class Module1
             pso();
         }
 
-        // 16c + 64c = 80 bytes per element. 53687091 * 80 = 4294967280 is the largest product that
-        // fits.
-        uint _Bytes = unchecked((_Count << 4) + (_Count << 6));
+        // 80 bytes per element. 53687091 * 80 = 4294967280 is the largest product that fits.
+        uint _Bytes = _Count * 80U;
         void* _Ptr;
 
         if (_Bytes >= 4096U)
@@ -1551,9 +1547,9 @@ internal partial class Module1
             pso();
         }
 
-        // 16c + 128c = 144 bytes per element. 29826161 * 144 = 4294967184 fits. At 29 elements
-        // (4176 bytes) the qtb path is taken.
-        uint _Bytes = unchecked((_Count << 4) + (_Count << 7));
+        // 144 bytes per element. 29826161 * 144 = 4294967184 fits. At 29 elements (4176 bytes) the
+        // qtb path is taken.
+        uint _Bytes = _Count * 144U;
         void* _Ptr;
 
         if (_Bytes >= 4096U)
