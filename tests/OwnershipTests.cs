@@ -57,19 +57,17 @@ public unsafe class OwnershipTests
     [Fact]
     public void ContainerConstructorsStartEmpty()
     {
-        std._Zero_then_variadic_args_t _Args = default;
-        std._Zero_then_variadic_args_t* _A = &_Args;
         var _Constructors = new Func<IntPtr, IntPtr>[]
         {
-            c => (IntPtr)Module1.ytl((std.dpo*)c, default, null, _A), c => (IntPtr)Module1.ytp((std.wv*)c, default, null, _A),
-            c => (IntPtr)Module1.yts((std.cvm*)c, default, null, _A), c => (IntPtr)Module1.ytu((std.cvn*)c, default, null, _A),
-            c => (IntPtr)Module1.ytx((std.ym*)c, default, null, _A), c => (IntPtr)Module1.yua((std.cvo*)c, default, null, _A),
-            c => (IntPtr)Module1.yue((std.cul*)c, default, null, _A), c => (IntPtr)Module1.yuh((std.cum*)c, default, null, _A),
-            c => (IntPtr)Module1.yum((std.cun*)c, default, null, _A), c => (IntPtr)Module1.yup((std.cvp*)c, default, null, _A),
-            c => (IntPtr)Module1.yut((std.cvq*)c, default, null, _A), c => (IntPtr)Module1.yux((std.cvr*)c, default, null, _A),
-            c => (IntPtr)Module1.yvd((std.cuo*)c, default, null, _A), c => (IntPtr)Module1.yvf((std.cvt*)c, default, null, _A),
-            c => (IntPtr)Module1.yvi((std.cvu*)c, default, null, _A), c => (IntPtr)Module1.yvl((std.cvv*)c, default, null, _A),
-            c => (IntPtr)Module1.yvw((std.ww*)c, default, null, _A), c => (IntPtr)Module1.ywm((std.awa*)c, default),
+            c => (IntPtr)Module1.ytl((std.dpo*)c, default, null, null), c => (IntPtr)Module1.ytp((std.wv*)c, default, null, null),
+            c => (IntPtr)Module1.yts((std.cvm*)c, default, null, null), c => (IntPtr)Module1.ytu((std.cvn*)c, default, null, null),
+            c => (IntPtr)Module1.ytx((std.ym*)c, default, null, null), c => (IntPtr)Module1.yua((std.cvo*)c, default, null, null),
+            c => (IntPtr)Module1.yue((std.cul*)c, default, null, null), c => (IntPtr)Module1.yuh((std.cum*)c, default, null, null),
+            c => (IntPtr)Module1.yum((std.cun*)c, default, null, null), c => (IntPtr)Module1.yup((std.cvp*)c, default, null, null),
+            c => (IntPtr)Module1.yut((std.cvq*)c, default, null, null), c => (IntPtr)Module1.yux((std.cvr*)c, default, null, null),
+            c => (IntPtr)Module1.yvd((std.cuo*)c, default, null, null), c => (IntPtr)Module1.yvf((std.cvt*)c, default, null, null),
+            c => (IntPtr)Module1.yvi((std.cvu*)c, default, null, null), c => (IntPtr)Module1.yvl((std.cvv*)c, default, null, null),
+            c => (IntPtr)Module1.yvw((std.ww*)c, default, null, null), c => (IntPtr)Module1.ywm((std.awa*)c, default),
             c => (IntPtr)Module1.aahk((std.clq*)c, default, null),
         };
         foreach (var _Construct in _Constructors)
